@@ -32,8 +32,7 @@ namespace UnityUtils
             JsonBase data = new JsonBase("Json parse error:" + jsonString);
             if (!string.IsNullOrEmpty(jsonString))
             {
-                object obj1 = MiniJSON.jsonDecode(jsonString);
-                var jsonTable = obj1 as Hashtable;
+                var jsonTable = MiniJSON.jsonDecode(jsonString) as Hashtable;
                 if (jsonTable != null && jsonTable.Count > 0)
                 {
                     // A missing "Error" field falls back to "", which HasError reads as no error.
